@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 
-[System.Runtime.InteropServices.StructLayout(System.Runtime.InteropServices.LayoutKind.Auto, CharSet = System.Runtime.InteropServices.CharSet.Auto)]
 internal static class ListHelpers
 {
     /// <summary>
