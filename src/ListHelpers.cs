@@ -7,10 +7,10 @@ internal static class ListHelpers
     /// Returns the list's first element, or default(T) when the list is empty; a null list throws
     /// ArgumentNullException.
     /// </summary>
-    internal static T GetFirstOrDefault<T>(List<T> c)
+    internal static T GetFirstOrDefault<T>(List<T> list)
     {
-        if (c == null) throw new ArgumentNullException();
-        if (c.Count > 0) return c[0];
+        if (list == null) throw new ArgumentNullException();
+        if (list.Count > 0) return list[0];
         return default(T);
     }
 }

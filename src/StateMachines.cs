@@ -29,9 +29,9 @@ internal static class StateMachines
         private int count;
 
         [System.Diagnostics.DebuggerHidden]
-        public IntStateMachineOne(int c)
+        public IntStateMachineOne(int initialValue)
         {
-            this.initialValue = c;
+            this.initialValue = initialValue;
             // The id is taken when the constructor runs, so it names the creating thread, not any
             // later caller.
             this.initialThreadId = System.Threading.Thread.CurrentThread.ManagedThreadId;
@@ -55,9 +55,9 @@ internal static class StateMachines
         private IAwaiter<int> awaiter;
 
         [System.Diagnostics.DebuggerHidden]
-        public IntStateMachineTwo(int c)
+        public IntStateMachineTwo(int initialValue)
         {
-            this.initialValue = c;
+            this.initialValue = initialValue;
             this.initialThreadId = System.Threading.Thread.CurrentThread.ManagedThreadId;
         }
 
@@ -77,9 +77,9 @@ internal static class StateMachines
         private int current;
 
         [System.Diagnostics.DebuggerHidden]
-        public IntStateMachineThree(int c)
+        public IntStateMachineThree(int initialValue)
         {
-            this.initialValue = c;
+            this.initialValue = initialValue;
             this.initialThreadId = System.Threading.Thread.CurrentThread.ManagedThreadId;
         }
 
